@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class quit : MonoBehaviour
+{
+    public void quitgame()
+    {
+        Application.Quit();
+        Debug.Log("Quit!");
+    }
+}
